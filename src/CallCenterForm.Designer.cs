@@ -54,6 +54,10 @@ namespace LorneTro.Windows.Statistic
             this.stbOrderRate = new Crownwood.DotNetMagic.Controls.SlidingTitleBar();
             this.cmsOrderInTime = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cmsOrderInTime_Detail = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsTotayOrders = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cmsTotayOrders_CheckIn = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsTotayOrders_Processing = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsTotayOrders_Cancel = new System.Windows.Forms.ToolStripMenuItem();
             this.cmsCalled = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cmsCalled_Update = new System.Windows.Forms.ToolStripMenuItem();
             this.bgWorker = new System.ComponentModel.BackgroundWorker();
@@ -78,6 +82,7 @@ namespace LorneTro.Windows.Statistic
             this.cmsDropCall.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stbOrderRate)).BeginInit();
             this.cmsOrderInTime.SuspendLayout();
+            this.cmsTotayOrders.SuspendLayout();
             this.cmsCalled.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -345,6 +350,7 @@ namespace LorneTro.Windows.Statistic
             // 
             // groupBox2
             // 
+            this.groupBox2.ContextMenuStrip = this.cmsTotayOrders;
             this.groupBox2.Controls.Add(this.OrderDistributionViewer);
             this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox2.Location = new System.Drawing.Point(0, 0);
@@ -356,6 +362,7 @@ namespace LorneTro.Windows.Statistic
             // 
             // OrderDistributionViewer
             // 
+            this.OrderDistributionViewer.ContextMenuStrip = this.cmsTotayOrders;
             this.OrderDistributionViewer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.OrderDistributionViewer.Location = new System.Drawing.Point(3, 17);
             this.OrderDistributionViewer.Name = "OrderDistributionViewer";
@@ -501,6 +508,36 @@ namespace LorneTro.Windows.Statistic
             this.cmsOrderInTime_Detail.Text = "订单处理详情";
             this.cmsOrderInTime_Detail.Click += new System.EventHandler(this.cmsOrderInTime_Detail_Click);
             // 
+            // cmsTotayOrders
+            // 
+            this.cmsTotayOrders.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsTotayOrders_CheckIn,
+            this.cmsTotayOrders_Processing,
+            this.cmsTotayOrders_Cancel});
+            this.cmsTotayOrders.Name = "cmsTotayOrders";
+            this.cmsTotayOrders.Size = new System.Drawing.Size(131, 70);
+            // 
+            // cmsTotayOrders_CheckIn
+            // 
+            this.cmsTotayOrders_CheckIn.Name = "cmsTotayOrders_CheckIn";
+            this.cmsTotayOrders_CheckIn.Size = new System.Drawing.Size(130, 22);
+            this.cmsTotayOrders_CheckIn.Text = "入住订单";
+            this.cmsTotayOrders_CheckIn.Click += new System.EventHandler(this.cmsTotayOrders_CheckIn_Click);
+            // 
+            // cmsTotayOrders_Processing
+            // 
+            this.cmsTotayOrders_Processing.Name = "cmsTotayOrders_Processing";
+            this.cmsTotayOrders_Processing.Size = new System.Drawing.Size(130, 22);
+            this.cmsTotayOrders_Processing.Text = "处理中订单";
+            this.cmsTotayOrders_Processing.Click += new System.EventHandler(this.cmsTotayOrders_Processing_Click);
+            // 
+            // cmsTotayOrders_Cancel
+            // 
+            this.cmsTotayOrders_Cancel.Name = "cmsTotayOrders_Cancel";
+            this.cmsTotayOrders_Cancel.Size = new System.Drawing.Size(130, 22);
+            this.cmsTotayOrders_Cancel.Text = "取消订单";
+            this.cmsTotayOrders_Cancel.Click += new System.EventHandler(this.cmsTotayOrders_Cancel_Click);
+            // 
             // cmsCalled
             // 
             this.cmsCalled.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -556,6 +593,7 @@ namespace LorneTro.Windows.Statistic
             this.cmsDropCall.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.stbOrderRate)).EndInit();
             this.cmsOrderInTime.ResumeLayout(false);
+            this.cmsTotayOrders.ResumeLayout(false);
             this.cmsCalled.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -591,6 +629,10 @@ namespace LorneTro.Windows.Statistic
         private System.Windows.Forms.Label LbCallIn;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.ContextMenuStrip cmsTotayOrders;
+        private System.Windows.Forms.ToolStripMenuItem cmsTotayOrders_CheckIn;
+        private System.Windows.Forms.ToolStripMenuItem cmsTotayOrders_Processing;
+        private System.Windows.Forms.ToolStripMenuItem cmsTotayOrders_Cancel;
         private System.Windows.Forms.ContextMenuStrip cmsCalled;
         private System.Windows.Forms.ToolStripMenuItem cmsCalled_Update;
         private System.Windows.Forms.Panel panel1;

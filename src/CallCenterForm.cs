@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using LorneTro.Business.Hotels;
-using LorneTro.Business.Marketing;
 using LorneTro.Configuration;
 using Microsoft.Reporting.WinForms;
-using LorneTro.Business.Membership;
 using LorneTro.API.CallCenter;
 using LorneTro.Windows.Statistic;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,8 +10,6 @@ using LorneTro.Business.Hotels;
 using System.Collections;
 using LorneTro.Configuration;
 using System.Data.OleDb;
-using LorneTro.Business.Marketing;
-using LorneTro.Business.Membership;
 using LorneTro.API.CallCenter;
 
 
