@@ -20,11 +20,6 @@ namespace LorneTro.Windows.Statistic
             MainMenuStrip = menu;
         }
 
-        public DockingManager TheDockingManager
-        {
-            get { return _dockingManager; }
-        }
-
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);

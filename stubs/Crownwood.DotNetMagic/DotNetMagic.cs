@@ -3,6 +3,7 @@
 // windows as tabs of the main window, a sliding title bar that opens and closes its panel, a
 // styled button and the gradient direction its designers set.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -14,6 +15,7 @@ namespace Crownwood.DotNetMagic.Docking
     public class DockingManager
     {
         private readonly TabControl _tabs = new TabControl();
+        private bool _hostClosing;
 
         public DockingManager(Control host)
         {
@@ -23,18 +25,11 @@ namespace Crownwood.DotNetMagic.Docking
             _tabs.MouseDoubleClick += (s, e) => { if (_tabs.SelectedTab != null) ((Form)_tabs.SelectedTab.Tag).Close(); };
             Form hostForm = host.FindForm();
             if (hostForm != null)
-                hostForm.FormClosing += (s, e) => { foreach (TabPage page in _tabs.TabPages) ((Form)page.Tag).Close(); };
-        }
-
-        /// <summary>The windows docked now, in tab order.</summary>
-        public Form[] Contents
-        {
-            get
-            {
-                Form[] forms = new Form[_tabs.TabPages.Count];
-                for (int i = 0; i < forms.Length; i++) forms[i] = (Form)_tabs.TabPages[i].Tag;
-                return forms;
-            }
+                hostForm.FormClosing += (s, e) =>
+                {
+                    _hostClosing = true;
+                    foreach (TabPage page in new ArrayList(_tabs.TabPages)) ((Form)page.Tag).Close();
+                };
         }
 
         /// <summary>Docks the window as a new tab, selects it and shows it.</summary>
@@ -49,7 +44,8 @@ namespace Crownwood.DotNetMagic.Docking
             _tabs.TabPages.Add(page);
             _tabs.SelectedTab = page;
             form.TextChanged += (s, e) => page.Text = form.Text;
-            form.FormClosed += (s, e) => _tabs.TabPages.Remove(page);
+            // The tab goes once the window has finished closing.
+            form.FormClosed += (s, e) => { if (!_hostClosing) _tabs.BeginInvoke(new MethodInvoker(() => _tabs.TabPages.Remove(page))); };
             form.Show();
         }
     }
