@@ -15,7 +15,9 @@ namespace LorneTro.Windows.Statistic
             set
             {
                 startTime = value;
-                dtpStart.Text = startTime;
+                // Value takes the text as a date in any form the culture reads, as the Text
+                // setter does on .NET; Mono's Text setter reads only the picker's own format.
+                dtpStart.Value = DateTime.Parse(startTime);
             }
         }
 
@@ -25,7 +27,7 @@ namespace LorneTro.Windows.Statistic
             set
             {
                 endTime = value;
-                dtpEnd.Text = endTime;
+                dtpEnd.Value = DateTime.Parse(endTime);
             }
         }
         private String startTime = DateTime.Now.ToString("yyyy-MM-dd");

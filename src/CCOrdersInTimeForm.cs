@@ -11,8 +11,8 @@ namespace LorneTro.Windows.Statistic
         private string startTime=System.DateTime.Now.ToString("yyyy-MM-dd");
         private string endTime=System.DateTime.Now.ToString("yyyy-MM-dd");
 
-        public string StartTime { get { return this.startTime; } set { this.startTime = value; this.dtpStart.Text = this.startTime; } }
-        public string EndTime { get { return this.endTime; } set { this.endTime = value;this.dtpEnd.Text=this.endTime; } }
+        public string StartTime { get { return this.startTime; } set { this.startTime = value; this.dtpStart.Value = DateTime.Parse(this.startTime); } }
+        public string EndTime { get { return this.endTime; } set { this.endTime = value;this.dtpEnd.Value = DateTime.Parse(this.endTime); } }
         
         public CCOrdersInTimeForm()
         {

@@ -26,8 +26,8 @@ namespace LorneTro.Windows.Statistic
                 string sql = "select OrderNumber 订单号, CreateTime 创建时间, CheckInDate 入住日期, OrderStatus 订单状态, CancelTime 取消时间 from Orders where ";
                 if (type == "入住订单")
                 {
-                    // Orders checking in today.
-                    sql += "CheckInDate>=@Today and CheckInDate<@Tomorrow";
+                    // Orders checking in today, those cancelled aside.
+                    sql += "CheckInDate>=@Today and CheckInDate<@Tomorrow and OrderStatus<>@Cancelled";
                 }
                 else if (type == "处理中订单")
                 {
