@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using LorneTro.Business.Hotels;
 using Xunit;
@@ -79,6 +80,25 @@ insert into Hotel (ID, NameCN, NameEN, ChineseSpell, ProvinceID, ProvinceName, C
             Assert.Equal(new[] { "花园酒店" }, Search());
             Ui.Field<TextBox>(_form, "tbNameCN").Text = "xihu";
             Assert.Equal(new[] { "西湖国宾馆" }, Search());
+        }
+
+        [Fact]
+        public void NonNumericStarIsToldAndLeftOut()
+        {
+            Ui.Field<TextBox>(_form, "tbStar").Text = "五";
+            // The message box shows on the search's worker; another thread reads and closes it.
+            string text = null;
+            Thread closer = new Thread(() =>
+            {
+                Form message = null;
+                Ui.WaitFor(() => (message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != _form && f.Text == _form.Text)) != null, "the message");
+                text = Ui.Field<string>(message, "msgbox_text");
+                message.Invoke(new MethodInvoker(message.Close));
+            });
+            closer.Start();
+            Assert.Equal(3, Search().Length);
+            closer.Join();
+            Assert.Equal("星级只能是数字。", text);
         }
 
         [Fact]
