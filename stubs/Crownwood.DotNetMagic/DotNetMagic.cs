@@ -72,8 +72,6 @@ namespace Crownwood.DotNetMagic.Controls
 
         public SlidingTitleBar()
         {
-            _panel.Dock = DockStyle.Fill;
-            Padding = new Padding(0, TitleHeight, 0, 0);
             Controls.Add(_panel);
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
@@ -107,6 +105,13 @@ namespace Crownwood.DotNetMagic.Controls
                 }
                 if (OpenChanged != null) OpenChanged(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>The panel fills what the title leaves.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            _panel.SetBounds(0, TitleHeight, Width, Math.Max(0, Height - TitleHeight));
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

@@ -88,6 +88,14 @@ namespace Microsoft.Reporting.WinForms
         public ProcessingMode ProcessingMode { get; set; }
         public ServerReport ServerReport { get; private set; }
 
+        /// <summary>A right click on the report shows the viewer's menu.</summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            _view.ContextMenu = null;
+            _view.ContextMenuStrip = ContextMenuStrip;
+        }
+
         public void RefreshReport()
         {
             StringBuilder text = new StringBuilder();

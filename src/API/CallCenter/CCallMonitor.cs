@@ -95,6 +95,10 @@ namespace LorneTro.API.CallCenter
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // The window that showed the messages has closed.
+            }
         }
     }
 }
