@@ -4,10 +4,9 @@ using System.Windows.Forms;
 namespace LorneTro.Windows
 {
     /// <summary>A dialog of the main window; it shows what Output is given below its content.</summary>
-    public class CommonDialog : Form
+    public class CommonDialog : ChildForm
     {
         private readonly TextBox _output = new TextBox();
-        private bool _hasLoaded;
 
         public CommonDialog()
         {
@@ -18,20 +17,6 @@ namespace LorneTro.Windows
             _output.Height = 80;
             _output.Visible = false;
             Controls.Add(_output);
-        }
-
-        /// <summary>Raised once, after the window has been shown.</summary>
-        public event EventHandler WindowHasLoaded;
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            BeginInvoke(new MethodInvoker(delegate
-            {
-                if (_hasLoaded) return;
-                _hasLoaded = true;
-                if (WindowHasLoaded != null) WindowHasLoaded(this, EventArgs.Empty);
-            }));
         }
 
         /// <summary>Shows the text under the dialog's content.</summary>
