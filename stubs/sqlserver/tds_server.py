@@ -498,16 +498,14 @@ class Handler(socketserver.BaseRequestHandler):
                 out += done(0xFF if rpc else 0xFD, 0x11, count)
         except Exception as e:
             sys.stderr.write("stand-in SQL error: %s\n" % e)
-            out += error_token(str(e))
-            out += done(0xFD, 0x02)
-            self.send(0x04, bytes(out))
-            return
-        if rpc:
-            out += struct.pack("<Bi", 0x79, 0) + done(0xFE, 0)
-        elif out:
-            out[-12:-10] = struct.pack("<H", 0x10)
+            out += error_token(str(e)) + done(0xFD, 0x02)
         else:
-            out += done(0xFD, 0)
+            if rpc:
+                out += struct.pack("<Bi", 0x79, 0) + done(0xFE, 0)
+            elif out:
+                out[-12:-10] = struct.pack("<H", 0x10)
+            else:
+                out += done(0xFD, 0)
         self.send(0x04, bytes(out))
 
 
@@ -522,7 +520,6 @@ def run_script(path):
         for batch in re.split(r"^\s*GO\s*$", f.read(), flags=re.M | re.I):
             if batch.strip():
                 list(session.execute(batch))
-    return session.database
 
 
 def main():
