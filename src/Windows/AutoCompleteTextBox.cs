@@ -46,8 +46,7 @@ namespace LorneTro.Windows
             get { return _value; }
             set
             {
-                _value = value;
-                Key = value == null ? null : Member(value, KeyMember);
+                Choose(value);
                 _settingText = true;
                 Text = value == null ? string.Empty : Convert.ToString(Member(value, DisplayMember));
                 _settingText = false;
@@ -68,8 +67,7 @@ namespace LorneTro.Windows
             string text = Text.Trim();
             object match = text.Length == 0 ? null : _items.FirstOrDefault(item => KeywordNames.Any(
                 name => string.Equals(Convert.ToString(Member(item, name)), text, StringComparison.OrdinalIgnoreCase)));
-            _value = match;
-            Key = match == null ? null : Member(match, KeyMember);
+            Choose(match);
         }
 
         protected override void OnLeave(EventArgs e)
@@ -77,6 +75,13 @@ namespace LorneTro.Windows
             base.OnLeave(e);
             // A keyword that names an item is shown as the item's display name.
             if (_value != null) Value = _value;
+        }
+
+        /// <summary>Takes the item, or none, as Value and its KeyMember as Key.</summary>
+        private void Choose(object item)
+        {
+            _value = item;
+            Key = item == null ? null : Member(item, KeyMember);
         }
 
         private void LoadItems()
