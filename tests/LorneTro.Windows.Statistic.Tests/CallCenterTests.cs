@@ -56,7 +56,7 @@ namespace LorneTro.Windows.Statistic.Tests
             Assert.Equal(new[] { "1", "2", "0", "3", "0" }, Labels(callCenter, labels));
 
             callCenter.Close();
-            Ui.WaitFor(() => _servers.CtiOutput.Contains("signed out: 8883"), "the sign-out");
+            Ui.WaitFor(() => _servers.Output.Contains("signed out: 8883"), "the sign-out");
         }
     }
 }

@@ -23,7 +23,7 @@ namespace LorneTro.Windows.Statistic.Tests
     public sealed class Servers : IDisposable
     {
         private readonly List<Process> _processes = new List<Process>();
-        private readonly StringBuilder _ctiOutput = new StringBuilder();
+        private readonly StringBuilder _output = new StringBuilder();
 
         public Servers()
         {
@@ -40,9 +40,10 @@ namespace LorneTro.Windows.Statistic.Tests
 
         public string StatesFile { get; private set; }
 
-        public string CtiOutput
+        /// <summary>What the stand-ins have printed.</summary>
+        public string Output
         {
-            get { lock (_ctiOutput) return _ctiOutput.ToString(); }
+            get { lock (_output) return _output.ToString(); }
         }
 
         private void Start(string script, string arguments)
@@ -55,7 +56,7 @@ namespace LorneTro.Windows.Statistic.Tests
             ManualResetEvent listening = new ManualResetEvent(false);
             process.OutputDataReceived += (s, e) =>
             {
-                lock (_ctiOutput) _ctiOutput.AppendLine(e.Data);
+                lock (_output) _output.AppendLine(e.Data);
                 if (e.Data != null && e.Data.Contains("listening")) listening.Set();
             };
             process.BeginOutputReadLine();
