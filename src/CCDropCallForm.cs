@@ -65,13 +65,10 @@ namespace LorneTro.Windows.Statistic
                 String selStartTime = paras[0];
                 String selEndTime = paras[1];
               
-                // When start and end are the same day, the end becomes that date at 23:59:59 so
-                // the range is not empty. Only the last second is left out, because the end test
-                // is strict "<".
-                if (selStartTime == selEndTime)
-                {
-                    selEndTime = String.Format("{0} 23:59:59", selEndTime);
-                }
+                // The end becomes the end date at 23:59:59, so the end day is in the range whether
+                // or not it is the start day. Only the last second is left out, because the end
+                // test is strict "<".
+                selEndTime = String.Format("{0} 23:59:59", selEndTime);
                 String sql = String.Empty;
 
                 if (rbDayAndTime.Checked)
@@ -120,7 +117,7 @@ namespace LorneTro.Windows.Statistic
             catch (Exception ex)
             {
                 // A failure is stored as the result instead of being thrown. The completed handler
-                // binds only a DataTable, so after an error the grid keeps its old rows.
+                // shows its message, and the grid keeps its old rows.
                 e.Result = ex;
             }
         }
@@ -137,6 +134,10 @@ namespace LorneTro.Windows.Statistic
                 if (e.Result is DataTable)
                 {
                     pdgvDropCall.DataSource = e.Result as DataTable;
+                }
+                else if (e.Result is Exception)
+                {
+                    MessageBox.Show((e.Result as Exception).Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             // The button is turned back on whatever the outcome, so a failed query does not leave
@@ -161,9 +162,10 @@ namespace LorneTro.Windows.Statistic
         {
             bwsSearch.Enabled = false;
             String[] args = new String[2];
-            // The first query uses the backing fields, which default to today, not the pickers.
-            args[0] = startTime;
-            args[1] = endTime;
+            // The first query reads the pickers, which StartTime and EndTime have set, so its dates
+            // are in the pickers' yyyy-MM-dd form like the button's.
+            args[0] = dtpStart.Text;
+            args[1] = dtpEnd.Text;
             bgWorker.RunWorkerAsync(args);
         }
 

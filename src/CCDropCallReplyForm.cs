@@ -45,11 +45,8 @@ namespace LorneTro.Windows.Statistic
             {
                 String selStartTime = paras[0];
                 String selEndTime = paras[1];
-                // A single day runs to 23:59:59, as in 弃呼详情.
-                if (selStartTime == selEndTime)
-                {
-                    selEndTime = String.Format("{0} 23:59:59", selEndTime);
-                }
+                // The end day runs to 23:59:59, as in 弃呼详情.
+                selEndTime = String.Format("{0} 23:59:59", selEndTime);
                 // Each drop of the range with its first call-back from a 4xxx extension and its
                 // first new call from the caller. The outcome follows GetTodayCallInformation on
                 // 呼叫中心: replied within 30 minutes, overdue after 30 minutes without either, or
@@ -62,6 +59,7 @@ select CallerNum 来电号码, starttime 弃呼开始时间, EndTime 弃呼结�
 when CallBackTimeLast<30 or CallAgainTimeLast<30 then '已回复'
 when (CallBackTimeLast>30 and CallAgainTime is null)
 or (CallAgainTimeLast>30 and CallBackTime is null)
+or (CallBackTimeLast>30 and CallAgainTimeLast>30)
 or (CallBackTime is null and CallAgainTime is null and DATEDIFF(MINUTE,EndTime,getdate())>30)
 then '超时' else '待回复' end 回复状态
 from (
@@ -110,7 +108,7 @@ order by starttime";
             }
             catch (Exception ex)
             {
-                // As in the sibling windows, a failure leaves the grid as it was.
+                // As in the sibling windows, a failure is shown and leaves the grid as it was.
                 e.Result = ex;
             }
         }
@@ -120,6 +118,10 @@ order by starttime";
             if (e.Error == null && e.Result is DataTable)
             {
                 pdgvDropCallReply.DataSource = e.Result as DataTable;
+            }
+            else if (e.Error == null && e.Result is Exception)
+            {
+                MessageBox.Show((e.Result as Exception).Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             bwsSearch.Enabled = true;
         }
@@ -133,7 +135,7 @@ order by starttime";
         private void CCDropCallReplyForm_WindowHasLoaded(object sender, EventArgs e)
         {
             bwsSearch.Enabled = false;
-            bgWorker.RunWorkerAsync(new String[] { startTime, endTime });
+            bgWorker.RunWorkerAsync(new String[] { dtpStart.Text, dtpEnd.Text });
         }
     }
 }

@@ -54,12 +54,9 @@ namespace LorneTro.Windows.Statistic
                 string start = temp[0] == null ? null : temp[0].Replace("'", "''");
                 string end = temp[1] == null ? null : temp[1].Replace("'", "''");
                 string type = temp[2];
-                // For a single day, the end is stretched to 23:59:59 so the day's operations are
-                // included. When the dates differ, the end stays at midnight.
-                if (start == end)
-                {
-                    end = string.Format("{0} 23:59:59", end);
-                }
+                // The end is stretched to 23:59:59 so the end day's orders and operations are
+                // included, whether or not it is the start day.
+                end = string.Format("{0} 23:59:59", end);
                 string sqlStr = string.Empty;
                 // The union yields two rows per order, one holding the first customer contact and
                 // one holding the first hand-off to the booking or confirmation department. Empty
@@ -67,7 +64,7 @@ namespace LorneTro.Windows.Statistic
                 // contact that comes more than 25 minutes after the hand-off, or before it, is
                 // marked 否. For example, a hand-off at 10:00 with contact at 10:26 gives 26, so 否.
                 // An order with neither event still appears through the left join, with null
-                // columns and 是.
+                // columns, and so only under 全部.
                 sqlStr = string.Format(@"
 select 
  Convert(varchar(10),o.CreateTime,120) 日期,
@@ -135,22 +132,21 @@ group by OrderNumber
 on o.OrderNumber=d.OrderNumber 
 where 
 o.CreateTime>='{4}' and o.CreateTime<'{5}' 
-and o.OrderNumber=d.OrderNumber 
 order by CreateTime desc ",start,end,start,end,start,end);
                 // These literals must match the radio button texts set in the designer. If none
                 // matches, no select is appended and the batch only fills and drops the temp
                 // table.
                 if(type=="全部")
                 {
-                    sqlStr += "  select * from #orderProcessTemp";
+                    sqlStr += "  select * from #orderProcessTemp order by 创建时间 desc";
                 }
                 else if(type=="及时")
                 {
-                    sqlStr += "  select * from #orderProcessTemp where 是否及时='是'";
+                    sqlStr += "  select * from #orderProcessTemp where 是否及时='是' order by 创建时间 desc";
                 }
                 else if(type=="不及时")
                 {
-                    sqlStr += "  select * from #orderProcessTemp where 是否及时='否'";
+                    sqlStr += "  select * from #orderProcessTemp where 是否及时='否' order by 创建时间 desc";
                 }
 
                 // The temp table is dropped in the same batch after the select.
@@ -179,6 +175,7 @@ order by CreateTime desc ",start,end,start,end,start,end);
                 if (e.Result is Exception)
                 {
                     Exception ex = e.Result as Exception;
+                    MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else if (e.Result is DataTable)
                 {

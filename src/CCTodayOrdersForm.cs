@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Windows.Forms;
 using LorneTro.Configuration;
 
 namespace LorneTro.Windows.Statistic
@@ -57,6 +58,10 @@ namespace LorneTro.Windows.Statistic
             if (e.Error == null && e.Result is DataTable)
             {
                 pdgvTodayOrders.DataSource = e.Result as DataTable;
+            }
+            else if (e.Error == null && e.Result is Exception)
+            {
+                MessageBox.Show((e.Result as Exception).Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -155,6 +155,8 @@ namespace LorneTro.Windows.Statistic
             }
             catch (Exception Ec)
             {
+                // This runs on the worker thread, so the message is shown on the UI thread.
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(Ec.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error)));
             }
         }
         private void OnCallMonitor_CallCenterRtmHandler(WGDirRTMEventer e)
@@ -263,6 +265,7 @@ select CreateDate
 when amount=0 and
  ((callbacktimelast>30 and callagaintime is null)
 or (callagaintimelast>30 and callbacktime is null)
+or (callbacktimelast>30 and callagaintimelast>30)
 or (callbacktime is null and callagaintime is null and DATEDIFF(MINUTE,endtime,getdate())>30))
 then 1 else 0 end  TimeountCount
 ,case 
@@ -396,7 +399,7 @@ on a.CreateDate=c.CreateDate
             catch (Exception ex)
             {
                 // The exception is stored as the result, so e.Error stays null. RunWorkerCompleted
-                // then sees something that is not a DataSet and leaves the counters at 0.
+                // then shows its message and leaves the counters at 0.
                 e.Result = ex;
             }
         }
@@ -426,6 +429,10 @@ on a.CreateDate=c.CreateDate
                     if (dr[4].ToString() != "")
                         LbWaitReply.Text = dr[4].ToString();
                 }
+            }
+            else if (e.Result is Exception)
+            {
+                MessageBox.Show((e.Result as Exception).Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

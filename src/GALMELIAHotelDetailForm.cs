@@ -90,16 +90,21 @@ namespace LorneTro.Windows.Statistic
                     param.Add(new ObjectParameter("CategoryID", (int)this.atbHotelType.Key));
                 }
 
-                // Blank star text adds no filter. Non-numeric text adds no rank filter.
+                // Blank star text adds no filter. Non-numeric text is told on the UI thread, and
+                // nothing is searched.
                 if (!string.IsNullOrEmpty(this.tbStar.Text.Trim()))
                 {
                     int i = 0;
                     if (!int.TryParse(this.tbStar.Text.Trim(), out i))
                     {
-                        MessageBox.Show("星级只能是数字。", this.Text, MessageBoxButtons.OK,
-                            MessageBoxIcon.Asterisk);
-                        this.tbStar.Focus();
-                        this.tbStar.SelectAll();
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            MessageBox.Show("星级只能是数字。", this.Text, MessageBoxButtons.OK,
+                                MessageBoxIcon.Asterisk);
+                            this.tbStar.Focus();
+                            this.tbStar.SelectAll();
+                        }));
+                        return;
                     }
                     else
                     {
@@ -168,7 +173,7 @@ namespace LorneTro.Windows.Statistic
             {
                 Output(e.Result.ToString());
             }
-            else
+            else if (e.Result != null)
             {
                 this.pdgvHotelDetail.DataSource = e.Result;
             }

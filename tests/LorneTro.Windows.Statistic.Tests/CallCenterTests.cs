@@ -32,14 +32,14 @@ namespace LorneTro.Windows.Statistic.Tests
             CallCenterForm callCenter = Ui.Find<CallCenterForm>(Ui.StartMain());
             string[] labels = { "LbCallIn", "LbCallGiveup", "LbTimeout", "LbWaitReply" };
             Ui.WaitFor(() => Labels(callCenter, labels)[0] != "0", "today's calls");
-            Assert.Equal(new[] { "3", "5", "2", "1" }, Labels(callCenter, labels));
+            Assert.Equal(new[] { "3", "6", "3", "1" }, Labels(callCenter, labels));
 
             // A call-back to the drop that awaits reply, then 刷新 in the calls box.
             Servers.Call("4002", "13900003333", null, 0, 0, 0, 0, 1);
             Assert.Same(Ui.Field<ContextMenuStrip>(callCenter, "cmsCalled"), Ui.Field<ToolStripMenuItem>(callCenter, "cmsCalled_Update").Owner);
             Ui.Field<ToolStripMenuItem>(callCenter, "cmsCalled_Update").PerformClick();
             Ui.WaitFor(() => Labels(callCenter, labels)[3] == "0" && Labels(callCenter, labels)[0] == "3", "the refresh");
-            Assert.Equal(new[] { "3", "5", "2", "0" }, Labels(callCenter, labels));
+            Assert.Equal(new[] { "3", "6", "3", "0" }, Labels(callCenter, labels));
         }
 
         [Fact]

@@ -50,6 +50,8 @@ namespace LorneTro.Windows.Statistic.Tests
 
             // 按日期: a same-day range runs to 23:59:59; service level 10*100/12 is 83.
             Assert.Equal(new[] { new object[] { today.ToString("yyyy-MM-dd"), 14, 12, 2, 83, 60 } }, Search(form, today, today));
+            // A two-day range takes in the whole end day.
+            Assert.Equal(new[] { today.AddDays(-1).ToString("yyyy-MM-dd"), today.ToString("yyyy-MM-dd") }, Search(form, today.AddDays(-1), today).Select(row => row[0]));
             Ui.Field<RadioButton>(form, "rbTime").Checked = true;
             Assert.Equal(new[] { new object[] { 9, 10, 8, 2, 75, 30 }, new object[] { 23, 4, 4, 0, 100, 0 } }, Search(form, today, today));
             Ui.Field<RadioButton>(form, "rbDayAndTime").Checked = true;
@@ -57,7 +59,7 @@ namespace LorneTro.Windows.Statistic.Tests
         }
 
         [Fact]
-        public void FailedSearchKeepsTheGridAndEnablesTheButton()
+        public void FailedSearchIsToldKeepsTheGridAndEnablesTheButton()
         {
             Ui.StartMain();
             CCDropCallForm form = new CCDropCallForm();
@@ -68,7 +70,9 @@ namespace LorneTro.Windows.Statistic.Tests
             object grid = Ui.Field<DataGridView>(form, "pdgvDropCall").DataSource;
             // With no grouping chosen the SQL begins with a comma and fails.
             Ui.Field<RadioButton>(form, "rbDay").Checked = false;
+            Func<string> message = Ui.ReadMessage(form.Text);
             Search(form, today.AddDays(-1), today);
+            Assert.Contains("syntax", message());
             Assert.Same(grid, Ui.Field<DataGridView>(form, "pdgvDropCall").DataSource);
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using LorneTro.Business.Hotels;
 using Xunit;
@@ -83,22 +82,14 @@ insert into Hotel (ID, NameCN, NameEN, ChineseSpell, ProvinceID, ProvinceName, C
         }
 
         [Fact]
-        public void NonNumericStarIsToldAndLeftOut()
+        public void NonNumericStarIsToldAndNothingSearched()
         {
+            Ui.Field<TextBox>(_form, "tbNameCN").Text = "garden";
             Ui.Field<TextBox>(_form, "tbStar").Text = "五";
-            // The message box shows on the search's worker; another thread reads and closes it.
-            string text = null;
-            Thread closer = new Thread(() =>
-            {
-                Form message = null;
-                Ui.WaitFor(() => (message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != _form && f.Text == _form.Text)) != null, "the message");
-                text = Ui.Field<string>(message, "msgbox_text");
-                message.Invoke(new MethodInvoker(message.Close));
-            });
-            closer.Start();
+            Func<string> message = Ui.ReadMessage(_form.Text);
             Assert.Equal(3, Search().Length);
-            closer.Join();
-            Assert.Equal("星级只能是数字。", text);
+            Assert.Equal("星级只能是数字。", message());
+            Assert.True(Ui.Field<Button>(_form, "btnSearch").Enabled);
         }
 
         [Fact]

@@ -29,8 +29,9 @@ namespace LorneTro.Windows.Statistic.Tests
         [Fact]
         public void OrdersInTimeSplitAt25MinutesFromHandOffToContact()
         {
-            Servers.Sql("Card", "delete from Orders insert into Orders (OrderNumber, CreateTime) values ('A1', @p0), ('A2', @p1), ('A3', @p2), ('A0', @p3)",
-                Time(Today.AddHours(9)), Time(Today.AddHours(10)), Time(Today.AddHours(11)), Time(Today.AddDays(-1)));
+            // A4 has neither a hand-off nor a contact.
+            Servers.Sql("Card", "delete from Orders insert into Orders (OrderNumber, CreateTime) values ('A1', @p0), ('A2', @p1), ('A3', @p2), ('A0', @p3), ('A4', @p4)",
+                Time(Today.AddHours(9)), Time(Today.AddHours(10)), Time(Today.AddHours(11)), Time(Today.AddDays(-1)), Time(Today.AddHours(12)));
             Servers.Sql("HotelMembers", @"delete from OrderOperationHistory insert into OrderOperationHistory (OrderNumber, OperationTime, OperationTypeName, OperatorName) values
 ('A1', @p0, '交预订部', '张敏'), ('A1', @p1, '联系客户', '李强'), ('A2', @p2, '交预订部', '张敏'), ('A2', @p3, '联系客户', '王芳'),
 ('A3', @p4, '交确认部', '赵磊'), ('A3', @p5, '联系客户', '李强'), ('A3', @p6, '联系客户', '王芳')",
@@ -46,7 +47,7 @@ namespace LorneTro.Windows.Statistic.Tests
 
             Ui.Field<DateTimePicker>(form, "dtpStart").Value = Today;
             Ui.Field<DateTimePicker>(form, "dtpEnd").Value = Today;
-            foreach (string[] expected in new[] { new[] { "rbAll", "A3", "A2", "A1" }, new[] { "rbInTime", "A3", "A1" }, new[] { "rbOutTime", "A2" } })
+            foreach (string[] expected in new[] { new[] { "rbAll", "A4", "A3", "A2", "A1" }, new[] { "rbInTime", "A3", "A1" }, new[] { "rbOutTime", "A2" } })
             {
                 Ui.Field<RadioButton>(form, expected[0]).Checked = true;
                 search.PerformClick();
@@ -55,6 +56,29 @@ namespace LorneTro.Windows.Statistic.Tests
             }
             DataRow row = ((DataTable)grid.DataSource).Rows[0];
             Assert.Equal(new object[] { Time(Today.AddMinutes(605)), "张敏", Time(Today.AddMinutes(631)), "王芳", 26, "否" }, row.ItemArray.Skip(3));
+
+            // A two-day range takes in the whole end day.
+            Ui.Field<RadioButton>(form, "rbAll").Checked = true;
+            Ui.Field<DateTimePicker>(form, "dtpStart").Value = Today.AddDays(-1);
+            search.PerformClick();
+            Ui.WaitFor(() => search.Enabled, "the search");
+            Assert.Equal(new[] { "A4", "A3", "A2", "A1", "A0" }, Column(grid, 1));
+
+            // A failed search is told and keeps the rows.
+            object rows = grid.DataSource;
+            Servers.Sql("Card", "alter table Orders rename to OrdersAway");
+            try
+            {
+                Func<string> message = Ui.ReadMessage(form.Text);
+                search.PerformClick();
+                Ui.WaitFor(() => search.Enabled, "the search");
+                Assert.Contains("Orders", message());
+                Assert.Same(rows, grid.DataSource);
+            }
+            finally
+            {
+                Servers.Sql("Card", "alter table OrdersAway rename to Orders");
+            }
         }
 
         [Fact]
@@ -77,7 +101,8 @@ namespace LorneTro.Windows.Statistic.Tests
             Assert.Equal(" 待回复", outcomes["13900003333"]);
             Assert.Equal("33 超时", outcomes["13900005555"]);
             Assert.Equal("9 已回复", outcomes["13900004444"]);
-            Assert.Equal(5, outcomes.Count);
+            Assert.Equal("36 超时", outcomes["13900007777"]);
+            Assert.Equal(6, outcomes.Count);
         }
 
         [Fact]

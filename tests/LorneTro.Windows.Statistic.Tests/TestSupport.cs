@@ -94,7 +94,7 @@ namespace LorneTro.Windows.Statistic.Tests
         }
     }
 
-    /// <summary>Today's call records: 3 incoming calls and 5 drops, two of them replied within 30 minutes, two overdue, one awaiting reply.</summary>
+    /// <summary>Today's call records: 3 incoming calls and 6 drops, two of them replied within 30 minutes, three overdue, one awaiting reply.</summary>
     public static class TodaysCalls
     {
         public static void Load()
@@ -111,6 +111,9 @@ namespace LorneTro.Windows.Statistic.Tests
             Servers.Call("13900004444", null, 3000, 1, 0, 25, -30, -29);    // called again after 9 minutes
             Servers.Call("13900004444", "4002", 3000, 0, 0, 5, -20, -18);
             Servers.Call("13900006666", null, 3001, 1, 0, 20, -30, -29);    // another work group
+            Servers.Call("13900007777", null, 3000, 1, 0, 30, -39, -38);    // called back and called again, both after 30 minutes
+            Servers.Call("4001", "13900007777", null, 0, 0, 0, -2, -1);
+            Servers.Call("13900007777", "4001", null, 0, 0, 0, -1, 0);
         }
     }
 
@@ -169,6 +172,21 @@ namespace LorneTro.Windows.Statistic.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
                 form.Close();
             Application.DoEvents();
+        }
+
+        /// <summary>Starts a thread that waits for a message box with the title, closes it and, when called, returns its text.</summary>
+        public static Func<string> ReadMessage(string title)
+        {
+            string text = null;
+            Thread closer = new Thread(() =>
+            {
+                Form message = null;
+                WaitFor(() => (message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Text == title)) != null, "the message");
+                text = Field<string>(message, "msgbox_text");
+                message.Invoke(new MethodInvoker(message.Close));
+            });
+            closer.Start();
+            return () => { closer.Join(); return text; };
         }
 
         public static void Click(Control control, int x, int y)
