@@ -20,7 +20,7 @@ namespace LorneTro.Windows.Statistic
         /// <summary>
         /// This is the delegate type that Invoke needs to move monitor events onto the UI thread.
         /// </summary>
-        private delegate void RtmMessageHandler(WGDirRTMEventer RrmEventer);
+        private delegate void RtmMessageHandler(WGDirRTMEventer RtmEventer);
         private RtmMessageHandler _RtmMessageChanged;
         private CCallMonitor _CallMonitor;
         private ReportViewer _OrderRateViewer;
@@ -169,7 +169,7 @@ namespace LorneTro.Windows.Statistic
         {
             // These are the queue length and the agent counts for each state, taken from one
             // real-time message.
-            int numberwatiquenum = RtmEventer.GetNumCallInQ();
+            int numberwaitqueuenum = RtmEventer.GetNumCallInQ();
             int numberoffreeagents = RtmEventer.GetNumAgentReady();
             int numberofbusyagents = RtmEventer.GetNumAgentBusy();
             int numberofunreadyagents = RtmEventer.GetNumAgentNotReady();
@@ -179,7 +179,7 @@ namespace LorneTro.Windows.Statistic
             LbSeatIdle.Text = numberoffreeagents.ToString();
             LbSeatLogon.Text = numberofoperatorlogin.ToString();
             LbSeatUnready.Text = numberofunreadyagents.ToString();
-            LbSeatWait.Text = numberwatiquenum.ToString();
+            LbSeatWait.Text = numberwaitqueuenum.ToString();
         }
         private void cmsTotayOrders_CheckIn_Click(object sender, EventArgs e)
         {
@@ -441,7 +441,6 @@ on a.CreateDate=c.CreateDate
             ReportParameterInfoCollection vReportParameterInfo;
             string beginTime = DateTime.Now.ToString("yyyy-MM-dd");
             string endTime = System.DateTime.Now.ToString("yyyy-MM-dd");
-            vReportParameterInfo = null;
             // These parameters are read from the viewer, so dates the user changed in the report
             // are passed to the detail window. Only when there are exactly two parameters are they
             // taken as StartDate and EndDate, in that order, using the first value of each.
@@ -464,7 +463,6 @@ on a.CreateDate=c.CreateDate
             ReportParameterInfoCollection vReportParameterInfo;
             string beginTime = DateTime.Now.ToString("yyyy-MM-dd");
             string endTime = System.DateTime.Now.ToString("yyyy-MM-dd");
-            vReportParameterInfo = null;
             vReportParameterInfo = _DropCallViewer.ServerReport.GetParameters();
             int i = vReportParameterInfo.Count();
             if (i == 2)
@@ -483,7 +481,6 @@ on a.CreateDate=c.CreateDate
             ReportParameterInfoCollection vReportParameterInfo;
             string beginTime = DateTime.Now.ToString("yyyy-MM-dd");
             string endTime = System.DateTime.Now.ToString("yyyy-MM-dd");
-            vReportParameterInfo = null;
             vReportParameterInfo = _DropCallReplyViewer.ServerReport.GetParameters();
             int i = vReportParameterInfo.Count();
             if (i == 2)
