@@ -133,7 +133,7 @@ namespace LorneTro.Windows.Statistic
             {
                 if (e.Result is DataTable)
                 {
-                    pdgvDropCall.DataSource = e.Result as DataTable;
+                    pdgvDropCall.DataSource = e.Result;
                 }
                 else if (e.Result is Exception)
                 {

@@ -117,7 +117,7 @@ order by starttime";
         {
             if (e.Error == null && e.Result is DataTable)
             {
-                pdgvDropCallReply.DataSource = e.Result as DataTable;
+                pdgvDropCallReply.DataSource = e.Result;
             }
             else if (e.Error == null && e.Result is Exception)
             {

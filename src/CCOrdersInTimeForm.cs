@@ -180,11 +180,7 @@ order by CreateTime desc ",start,end,start,end,start,end);
                 else if (e.Result is DataTable)
                 {
                     // A DataTable result replaces the grid's previous contents.
-                    this.pdgvOrderInTime.DataSource = e.Result as DataTable;
-                }
-                else
-                {
-                    string s = e.Result as string;
+                    this.pdgvOrderInTime.DataSource = e.Result;
                 }
             }
             // The button is re-enabled on every completion path, including failures.

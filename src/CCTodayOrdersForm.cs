@@ -57,7 +57,7 @@ namespace LorneTro.Windows.Statistic
         {
             if (e.Error == null && e.Result is DataTable)
             {
-                pdgvTodayOrders.DataSource = e.Result as DataTable;
+                pdgvTodayOrders.DataSource = e.Result;
             }
             else if (e.Error == null && e.Result is Exception)
             {
